@@ -1,0 +1,22 @@
+#pragma warning disable 1591
+
+namespace Awesome_App.Droid {
+	
+	
+	/// <summary>
+	///  Resource stub class, to allow the addition of resources
+	///  without using the build process.
+	/// </summary>
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.1.0.5")]
+	public partial class Resource {
+		public partial class Style {
+			static Style()  {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Style() {
+			}
+		}
+	}
+}
+#pragma warning restore 1591
