@@ -7,7 +7,6 @@ namespace Awesome_App.Droid {
 	///  Resource stub class, to allow the addition of resources
 	///  without using the build process.
 	/// </summary>
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.1.0.5")]
 	public partial class Resource {
 		public partial class Style {
 			static Style()  {
